@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace Safavor
+{
+static class Program
+{
+  /// <summary>
+  /// Der Haupteinstiegspunkt für die Anwendung.
+  /// </summary>
+  [STAThread]
+  static void Main()
+  {
+    // Both calls must come before the first window is created.
+    Application.EnableVisualStyles();
+    Application.SetCompatibleTextRenderingDefault(false);
+    Application.Run(new frmMain());
+  }
+}
+}
