@@ -96,6 +96,10 @@ namespace Safavor.Tests {
             box.SelectedIndex = box.FindStringExact(text);
         }
 
+        protected string[] Categories() {
+            return Get<ComboBox>(main, "cmbKategorien").Items.Cast<Kategorie>().Select(k => k.Bezeichnung).ToArray();
+        }
+
         protected string[] Names() {
             return Get<ListView>(main, "lstLinks").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }

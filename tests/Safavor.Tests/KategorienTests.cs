@@ -43,11 +43,9 @@ namespace Safavor.Tests {
             Pick(Get<ComboBox>(main, "cmbKategorien"), "Edit Categories...");
 
             Assert.True(refused);
-            ComboBox categories = Get<ComboBox>(main, "cmbKategorien");
-            Assert.Equal(new[] { "All", "Travel", "Work", "Unfiled", "Edit Categories..." },
-                categories.Items.Cast<Kategorie>().Select(k => k.Bezeichnung).ToArray());
+            Assert.Equal(new[] { "All", "Travel", "Work", "Unfiled", "Edit Categories..." }, Categories());
             // The deleted category was shown: the main window falls back to Unfiled, where its link now is.
-            Assert.Equal("Unfiled", categories.Text);
+            Assert.Equal("Unfiled", Get<ComboBox>(main, "cmbKategorien").Text);
             Assert.Equal(new[] { "Misc", "News" }, Names());
 
             Datenbank saved = new Datenbank();

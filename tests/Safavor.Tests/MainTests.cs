@@ -5,10 +5,6 @@ using Xunit;
 
 namespace Safavor.Tests {
     public class MainTests : FormTest {
-        private string[] Categories() {
-            return Get<ComboBox>(main, "cmbKategorien").Items.Cast<Kategorie>().Select(k => k.Bezeichnung).ToArray();
-        }
-
         [Fact]
         public void FirstStartSeedsPersonalAndBusiness() {
             Start();
