@@ -147,6 +147,11 @@ public partial class frmMain : Form
         // alle Links anzeigen
         setRecords();
       }
+      else
+      {
+        // Puts the box back on the shown category, so the edit entry raises the event again.
+        setCategories();
+      }
     }
     else
     {

@@ -15,6 +15,10 @@ namespace Safavor.Tests {
             File.WriteAllText("Safavor.xml", SavedFile);
             Start();
             Pick(Get<ComboBox>(main, "cmbKategorien"), "Personal");
+            // Closed without OK, the dialog leaves the box on the shown category, so it opens again below.
+            When("FrmKategorien", dialog => dialog.Close());
+            Pick(Get<ComboBox>(main, "cmbKategorien"), "Edit Categories...");
+            Assert.Equal("Personal", Get<ComboBox>(main, "cmbKategorien").Text);
             bool refused = false;
 
             When("FrmKategorien", dialog => {
